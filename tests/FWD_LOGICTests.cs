@@ -33,9 +33,7 @@ namespace Tests {
             Cycle(block, 100, true, 55);
             Cycle(block, 100, false, 55);
             block.__Init();
-            block.Y_POS = 100;
-            block.__Process();
-            Assert.True(block.MAKE_MOV);
+            Cycle(block, 100, true, 55);
         }  //UnchangedYPosMakesNoMoveUntilRestart
     }  //FWD_LOGICTests
 }  //Tests
